@@ -5,8 +5,6 @@ using System.Linq;
 using FileTransfer.BusinessLogic;
 using FileTransfer.DataAccess;
 using AlneDex.Archive.Client;
-using FileTransfer.BusinessLogic.Features;
-using FileTransfer.BusinessLogic.Entities;
 using AlneDex.Services.Marketplace.Contracts.Vortalconnect;
 using Microsoft.Practices.EnterpriseLibrary.Caching.Expirations;
 using Microsoft.Practices.EnterpriseLibrary.Caching;
@@ -402,7 +400,7 @@ namespace FileTransferService
 
                             // The whole file is read into memory once and that buffer feeds both
                             // hashes and the copy written to the bucket folder.
-                            byte[] content = File.ReadAllBytes(FileUploadInfo.strPhysicalPath);
+                            byte[] content = System.IO.File.ReadAllBytes(FileUploadInfo.strPhysicalPath);
                             document doc = new document();
                             doc.Owners = new OwnerCUDListDataContract();
                             AlneDex.Services.Marketplace.Contracts.Vortalconnect.File file = new AlneDex.Services.Marketplace.Contracts.Vortalconnect.File();

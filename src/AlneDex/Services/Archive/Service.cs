@@ -18,6 +18,86 @@ namespace AlneDex.Services.Archive {
         [System.Runtime.Serialization.EnumMemberAttribute()]
         SHA512 = 3,
     }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="FileToZIPInfo", Namespace="http://schemas.datacontract.org/2004/07/AlneDex.Services.Archive")]
+    [System.SerializableAttribute()]
+    public partial class FileToZIPInfo : object, System.Runtime.Serialization.IExtensibleDataObject {
+        
+        [System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        
+        [global::System.ComponentModel.BrowsableAttribute(false)]
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="SignerThreadData", Namespace="http://schemas.datacontract.org/2004/07/AlneDex.Services.Archive")]
+    [System.SerializableAttribute()]
+    public partial class SignerThreadData : object, System.Runtime.Serialization.IExtensibleDataObject {
+        
+        [System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        
+        [global::System.ComponentModel.BrowsableAttribute(false)]
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="PDFSignatureResult", Namespace="http://schemas.datacontract.org/2004/07/AlneDex.Services.Archive")]
+    [System.SerializableAttribute()]
+    public partial class PDFSignatureResult : object, System.Runtime.Serialization.IExtensibleDataObject {
+        
+        [System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        
+        [global::System.ComponentModel.BrowsableAttribute(false)]
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="SignatureDetail", Namespace="http://schemas.datacontract.org/2004/07/AlneDex.Services.Archive")]
+    [System.SerializableAttribute()]
+    public partial class SignatureDetail : object, System.Runtime.Serialization.IExtensibleDataObject {
+        
+        [System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        
+        [global::System.ComponentModel.BrowsableAttribute(false)]
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+    }
 }
 
 namespace AlneDex.Services.Marketplace.Contracts.Vortalconnect {
@@ -394,4 +474,240 @@ public interface IArchiveService {
     
     [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IArchiveService/MarkFilesForRemoval", ReplyAction="http://tempuri.org/IArchiveService/MarkFilesForRemovalResponse")]
     bool MarkFilesForRemoval(out string errorMessage, string[] fileIds);
+}
+
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+public partial class ArchiveServiceClient : System.ServiceModel.ClientBase<IArchiveService>, IArchiveService {
+    
+    public ArchiveServiceClient() {
+    }
+    
+    public bool FileExists(string fileHashName, string keyLocation) {
+        return base.Channel.FileExists(fileHashName, keyLocation);
+    }
+    
+    public bool TempFileExists(string fileHashName, string usercode, string companycode) {
+        return base.Channel.TempFileExists(fileHashName, usercode, companycode);
+    }
+    
+    public bool AppendLogFile(string fileId, byte[] data) {
+        return base.Channel.AppendLogFile(fileId, data);
+    }
+    
+    public bool StoreLogFile(string fileId, string ftpUrl) {
+        return base.Channel.StoreLogFile(fileId, ftpUrl);
+    }
+    
+    public bool StoreFile(long fileObjectId, string fileId, string ftpUrl, string documentsEndpointAddress, bool validateWithDB) {
+        return base.Channel.StoreFile(fileObjectId, fileId, ftpUrl, documentsEndpointAddress, validateWithDB);
+    }
+    
+    public bool StoreNIE(string NIEIdentifier, string ftpUrl) {
+        return base.Channel.StoreNIE(NIEIdentifier, ftpUrl);
+    }
+    
+    public bool StoreAssembly(string assemblyFullName, string ftpUrl) {
+        return base.Channel.StoreAssembly(assemblyFullName, ftpUrl);
+    }
+    
+    public bool StoreTempFile(string fileId, string ftpUrl, string usercode, string companycode, string documentsEndpointAddress, bool validateWithDB) {
+        return base.Channel.StoreTempFile(fileId, ftpUrl, usercode, companycode, documentsEndpointAddress, validateWithDB);
+    }
+    
+    public bool StorePublicFile(string fileId, string ftpUrl, string documentsEndpointAddress, string usercode, bool validateWithDB) {
+        return base.Channel.StorePublicFile(fileId, ftpUrl, documentsEndpointAddress, usercode, validateWithDB);
+    }
+    
+    public bool StoreBackup(string filename, string ftpUrl) {
+        return base.Channel.StoreBackup(filename, ftpUrl);
+    }
+    
+    public bool StoreBackupCreateTimestamp(string filename, string table, string contentHash) {
+        return base.Channel.StoreBackupCreateTimestamp(filename, table, contentHash);
+    }
+    
+    public bool CopyToLocation(out string errorMessage, long fileObjectId, string fileHashName, string keyLocation, string newKeyLocation, string documentsEndpointAddress, bool validateWithDB) {
+        return base.Channel.CopyToLocation(out errorMessage, fileObjectId, fileHashName, keyLocation, newKeyLocation, documentsEndpointAddress, validateWithDB);
+    }
+    
+    public bool MoveCorruptFile(out string errorMessage, string fileHashName) {
+        return base.Channel.MoveCorruptFile(out errorMessage, fileHashName);
+    }
+    
+    public bool RetrieveFile(string fileHashName, string ftpUrl, string documentsEndpointAddress, string[] owners, string[] ownerTypes) {
+        return base.Channel.RetrieveFile(fileHashName, ftpUrl, documentsEndpointAddress, owners, ownerTypes);
+    }
+    
+    public string RetrieveFilePath(string fileHashName, string documentsEndpointAddress, string[] owners, string[] ownerTypes) {
+        return base.Channel.RetrieveFilePath(fileHashName, documentsEndpointAddress, owners, ownerTypes);
+    }
+    
+    public bool RetrieveTempFile(string fileHashName, string ftpUrl, string usercode, string companycode) {
+        return base.Channel.RetrieveTempFile(fileHashName, ftpUrl, usercode, companycode);
+    }
+    
+    public bool RetrieveTempFileByDocument(string fileHashName, string ftpUrl, string docUniqueIdentifier) {
+        return base.Channel.RetrieveTempFileByDocument(fileHashName, ftpUrl, docUniqueIdentifier);
+    }
+    
+    public string RetrieveTempFilePath(string fileHashName, string usercode, string companycode) {
+        return base.Channel.RetrieveTempFilePath(fileHashName, usercode, companycode);
+    }
+    
+    public bool RetrievePublicFile(string fileHashName, string ftpUrl) {
+        return base.Channel.RetrievePublicFile(fileHashName, ftpUrl);
+    }
+    
+    public bool RetrieveBackupFile(string fileHashName, string ftpUrl) {
+        return base.Channel.RetrieveBackupFile(fileHashName, ftpUrl);
+    }
+    
+    public string RetrieveBackupFilePath(string fileHashName) {
+        return base.Channel.RetrieveBackupFilePath(fileHashName);
+    }
+    
+    public string RetrievePublicFilePath(string fileHashName) {
+        return base.Channel.RetrievePublicFilePath(fileHashName);
+    }
+    
+    public byte[] RetrieveFileData(string fileHashName, string documentsEndpointAddress, string[] owners, string[] ownerTypes) {
+        return base.Channel.RetrieveFileData(fileHashName, documentsEndpointAddress, owners, ownerTypes);
+    }
+    
+    public byte[] RetrieveFileDataFenlalioConnect(string fileHashName, string documentsEndpointAddress, string[] owners, string[] ownerTypes) {
+        return base.Channel.RetrieveFileDataFenlalioConnect(fileHashName, documentsEndpointAddress, owners, ownerTypes);
+    }
+    
+    public byte[] RetrieveFileDataWithoutValidation(string fileHashName) {
+        return base.Channel.RetrieveFileDataWithoutValidation(fileHashName);
+    }
+    
+    public bool RetrieveNIEData(string NIEIdentifier, string ftpUrl) {
+        return base.Channel.RetrieveNIEData(NIEIdentifier, ftpUrl);
+    }
+    
+    public byte[] RetrieveAssemblyData(string assemblyFullName) {
+        return base.Channel.RetrieveAssemblyData(assemblyFullName);
+    }
+    
+    public byte[] RetrieveFileDataByName(string fileName, string fileHash, string documentsEndpointAddress, string[] owners, string[] ownerTypes) {
+        return base.Channel.RetrieveFileDataByName(fileName, fileHash, documentsEndpointAddress, owners, ownerTypes);
+    }
+    
+    public string RetrieveFileURIParameters(string fileHashName, string fileName, string documentsEndpointAddress, string[] owners, string[] ownerTypes) {
+        return base.Channel.RetrieveFileURIParameters(fileHashName, fileName, documentsEndpointAddress, owners, ownerTypes);
+    }
+    
+    public string ShowFileURIParameters(string fileHashName, string fileName, string documentsEndpointAddress, string[] owners, string[] ownerTypes) {
+        return base.Channel.ShowFileURIParameters(fileHashName, fileName, documentsEndpointAddress, owners, ownerTypes);
+    }
+    
+    public string RetrieveZIPFileURLParameters(AlneDex.Services.Archive.FileToZIPInfo[] fileList, string ZIPFileName, string usercode, string companycode) {
+        return base.Channel.RetrieveZIPFileURLParameters(fileList, ZIPFileName, usercode, companycode);
+    }
+    
+    public string RetrieveZIPFileURLParametersByDocument(AlneDex.Services.Archive.FileToZIPInfo[] fileList, string ZIPFileName, string docUniqueIdentifier) {
+        return base.Channel.RetrieveZIPFileURLParametersByDocument(fileList, ZIPFileName, docUniqueIdentifier);
+    }
+    
+    public string RetrieveZIPFileID(AlneDex.Services.Archive.FileToZIPInfo[] fileList, string ZIPFileName, string usercode, string companycode) {
+        return base.Channel.RetrieveZIPFileID(fileList, ZIPFileName, usercode, companycode);
+    }
+    
+    public string RetrieveReportURLParameters(string reportPath, string reportLabel, string usercode, string companycode) {
+        return base.Channel.RetrieveReportURLParameters(reportPath, reportLabel, usercode, companycode);
+    }
+    
+    public string RetrieveFileByNameURIParameters(string hashName, string fileName, string documentsEndpointAddress, string[] owners, string[] ownerTypes) {
+        return base.Channel.RetrieveFileByNameURIParameters(hashName, fileName, documentsEndpointAddress, owners, ownerTypes);
+    }
+    
+    public byte[] RetrieveTempFileData(string fileHashName, string usercode, string companycode) {
+        return base.Channel.RetrieveTempFileData(fileHashName, usercode, companycode);
+    }
+    
+    public string RetrieveTempFileURIParameters(string fileHashName, string fileName, string usercode, string companycode) {
+        return base.Channel.RetrieveTempFileURIParameters(fileHashName, fileName, usercode, companycode);
+    }
+    
+    public string ShowTempFileURIParameters(string fileHashName, string fileName, string usercode, string companycode) {
+        return base.Channel.ShowTempFileURIParameters(fileHashName, fileName, usercode, companycode);
+    }
+    
+    public bool RetrievePublicFileData(string fileHashName, string ftpUrl) {
+        return base.Channel.RetrievePublicFileData(fileHashName, ftpUrl);
+    }
+    
+    public string RetrievePublicFileURI(string fileHashName, string fileName) {
+        return base.Channel.RetrievePublicFileURI(fileHashName, fileName);
+    }
+    
+    public string RetrievePublicFileURICrop(string fileHashName, string fileName, string cropData) {
+        return base.Channel.RetrievePublicFileURICrop(fileHashName, fileName, cropData);
+    }
+    
+    public string ShowPublicFileURI(string fileHashName, string fileName) {
+        return base.Channel.ShowPublicFileURI(fileHashName, fileName);
+    }
+    
+    public string GetFileHash(string fileid, AlneDex.Services.Archive.SignatureHelperHashType hashType) {
+        return base.Channel.GetFileHash(fileid, hashType);
+    }
+    
+    public AlneDex.Services.Archive.SignerThreadData CalculatePDFHash(string fileid, string signatureName, string keyLocation, string xmlChain, string signerThreadId) {
+        return base.Channel.CalculatePDFHash(fileid, signatureName, keyLocation, xmlChain, signerThreadId);
+    }
+    
+    public AlneDex.Services.Archive.SignerThreadData GetPDFHash(string fileId, string signerThreadId) {
+        return base.Channel.GetPDFHash(fileId, signerThreadId);
+    }
+    
+    public AlneDex.Services.Archive.SignerThreadData SignPDF(string filename, string signerThreadId, string cmsXml, string hash, string originalFileId) {
+        return base.Channel.SignPDF(filename, signerThreadId, cmsXml, hash, originalFileId);
+    }
+    
+    public string GetPDFSignatureName(string fileHashName, string signerThreadId) {
+        return base.Channel.GetPDFSignatureName(fileHashName, signerThreadId);
+    }
+    
+    public AlneDex.Services.Archive.PDFSignatureResult InteranlSignPDF(string fileHashName, string filename, string keylocation, string signatureName, string tsaURL, string username, string password) {
+        return base.Channel.InteranlSignPDF(fileHashName, filename, keylocation, signatureName, tsaURL, username, password);
+    }
+    
+    public string EncryptFile(string fileId, string filename, string procedureRequestUID, string userCode, string companyCode, string buyerPPI, string supplierPPI, string replyUID, string replyClassName) {
+        return base.Channel.EncryptFile(fileId, filename, procedureRequestUID, userCode, companyCode, buyerPPI, supplierPPI, replyUID, replyClassName);
+    }
+    
+    public System.Collections.Generic.Dictionary<string, string> EncryptFiles(System.Collections.Generic.Dictionary<string, string> fileInfos, string procedureRequestUID, string userCode, string companyCode, string buyerPPI, string supplierPPI, string replyUID, string replyClassName) {
+        return base.Channel.EncryptFiles(fileInfos, procedureRequestUID, userCode, companyCode, buyerPPI, supplierPPI, replyUID, replyClassName);
+    }
+    
+    public string RSAEncryptFile(string fileId, string filename, string procedureRequestUID, string userCode, string companyCode, string buyerPPI, string supplierPPI, string replyUID, string replyClassName) {
+        return base.Channel.RSAEncryptFile(fileId, filename, procedureRequestUID, userCode, companyCode, buyerPPI, supplierPPI, replyUID, replyClassName);
+    }
+    
+    public string DecryptFile(string fileId, string filename, string procedureRequestUID, string userCode, string companyCode, string buyerPPI) {
+        return base.Channel.DecryptFile(fileId, filename, procedureRequestUID, userCode, companyCode, buyerPPI);
+    }
+    
+    public string RSADecryptFile(string fileId, string filename, string procedureRequestUID, string userCode, string companyCode, string buyerPPI) {
+        return base.Channel.RSADecryptFile(fileId, filename, procedureRequestUID, userCode, companyCode, buyerPPI);
+    }
+    
+    public AlneDex.Services.Archive.SignatureDetail GetSignatureDetail(long signatureId, string endpointURL, bool revalidate) {
+        return base.Channel.GetSignatureDetail(signatureId, endpointURL, revalidate);
+    }
+    
+    public AlneDex.Services.Archive.SignatureDetail GetSignatureDetailForCommunity(long signatureId, string endpointURL, bool revalidate) {
+        return base.Channel.GetSignatureDetailForCommunity(signatureId, endpointURL, revalidate);
+    }
+    
+    public AlneDex.Services.Archive.SignatureDetail ValidateSignature(string docName, string docFileId, string docFileStorage, bool isPDFSignature, string signatureHash, bool docHasEmbeddedSignature, string docFileHash, string sigName, string sigFileId, string sigStorage, byte[] sigOCSPRequest, string sigOCSPAddress) {
+        return base.Channel.ValidateSignature(docName, docFileId, docFileStorage, isPDFSignature, signatureHash, docHasEmbeddedSignature, docFileHash, sigName, sigFileId, sigStorage, sigOCSPRequest, sigOCSPAddress);
+    }
+    
+    public bool MarkFilesForRemoval(out string errorMessage, string[] fileIds) {
+        return base.Channel.MarkFilesForRemoval(out errorMessage, fileIds);
+    }
 }

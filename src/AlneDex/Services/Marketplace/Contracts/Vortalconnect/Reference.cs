@@ -94,6 +94,317 @@ namespace AlneDex.Services.Marketplace.Contracts.Vortalconnect {
             }
         }
     }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="Evaluation", Namespace="http://www.alnedex.pt/marketplace/Vortalconnect")]
+    public class Evaluation : EvaluationDataContractGenerated {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="TagUpdate", Namespace="http://www.alnedex.pt/commonlibrary/Documents")]
+    public class TagUpdate : TagUpdateDataContractGenerated {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="TagCreate", Namespace="http://www.alnedex.pt/commonlibrary/Documents")]
+    public class TagCreate : TagCreateDataContractGenerated {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="SignatureCreate", Namespace="http://www.alnedex.pt/commonlibrary/Documents")]
+    public class SignatureCreate : SignatureCreateDataContractGenerated {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="TelematicRegisterConfig", Namespace="http://www.alnedex.pt/marketplace/Vortalconnect")]
+    public class TelematicRegisterConfig : TelematicRegisterConfigDataContractGenerated {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="GetEvaluationByBuyerCompanyCodeAndTypeQueryResultSet", Namespace="http://www.alnedex.pt/marketplace/Vortalconnect")]
+    public class GetEvaluationByBuyerCompanyCodeAndTypeQueryResultSet : GetEvaluationByBuyerCompanyCodeAndTypeQueryResultSetDataContractGenerated {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="GetAccessPlataformConfigurationByLogicalIdOrCompanyCodeQueryResultSet", Namespace="http://www.alnedex.pt/marketplace/Vortalconnect")]
+    public class GetAccessPlataformConfigurationByLogicalIdOrCompanyCodeQueryResultSet : GetAccessPlataformConfigurationByLogicalIdOrCompanyCodeQueryResultSetDataContractGenerated {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="OwnerCUDListDataContract", Namespace="http://www.alnedex.pt/commonlibrary/Common")]
+    public class OwnerCUDListDataContract : CUDListDataContractOfOwnerCreateOwnerUpdatebNyJL9DV {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="SignatureCUDListDataContract", Namespace="http://www.alnedex.pt/commonlibrary/Documents")]
+    public class SignatureCUDListDataContract : CUDListDataContractOfSignatureCreateSignatureUpdateQTQcYq9U {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="TagCUDListDataContract", Namespace="http://www.alnedex.pt/commonlibrary/Documents")]
+    public class TagCUDListDataContract : CUDListDataContractOfTagCreateTagUpdateQTQcYq9U {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="CustomListDataContractOflong", Namespace="http://schemas.datacontract.org/2004/07/Fenlalio.CommonLibrary.SOA")]
+    public class CustomListDataContractOflong : object, System.Runtime.Serialization.IExtensibleDataObject {
+        
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        
+        private bool HasMoreEntitiesField;
+        
+        private long[] ItemsField;
+        
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public bool HasMoreEntities {
+            get {
+                return this.HasMoreEntitiesField;
+            }
+            set {
+                this.HasMoreEntitiesField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public long[] Items {
+            get {
+                return this.ItemsField;
+            }
+            set {
+                this.ItemsField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="CustomListDataContractOfOwnerCreatejLLwkENh", Namespace="http://schemas.datacontract.org/2004/07/Fenlalio.CommonLibrary.SOA")]
+    public class CustomListDataContractOfOwnerCreatejLLwkENh : object, System.Runtime.Serialization.IExtensibleDataObject {
+        
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        
+        private bool HasMoreEntitiesField;
+        
+        private OwnerCreate[] ItemsField;
+        
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public bool HasMoreEntities {
+            get {
+                return this.HasMoreEntitiesField;
+            }
+            set {
+                this.HasMoreEntitiesField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public OwnerCreate[] Items {
+            get {
+                return this.ItemsField;
+            }
+            set {
+                this.ItemsField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="CustomListDataContractOfSignatureCreateqORuuo0H", Namespace="http://schemas.datacontract.org/2004/07/Fenlalio.CommonLibrary.SOA")]
+    public class CustomListDataContractOfSignatureCreateqORuuo0H : object, System.Runtime.Serialization.IExtensibleDataObject {
+        
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        
+        private bool HasMoreEntitiesField;
+        
+        private SignatureCreate[] ItemsField;
+        
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public bool HasMoreEntities {
+            get {
+                return this.HasMoreEntitiesField;
+            }
+            set {
+                this.HasMoreEntitiesField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public SignatureCreate[] Items {
+            get {
+                return this.ItemsField;
+            }
+            set {
+                this.ItemsField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="CustomListDataContractOfSignatureUpdateqORuuo0H", Namespace="http://schemas.datacontract.org/2004/07/Fenlalio.CommonLibrary.SOA")]
+    public class CustomListDataContractOfSignatureUpdateqORuuo0H : object, System.Runtime.Serialization.IExtensibleDataObject {
+        
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        
+        private bool HasMoreEntitiesField;
+        
+        private SignatureUpdate[] ItemsField;
+        
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public bool HasMoreEntities {
+            get {
+                return this.HasMoreEntitiesField;
+            }
+            set {
+                this.HasMoreEntitiesField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public SignatureUpdate[] Items {
+            get {
+                return this.ItemsField;
+            }
+            set {
+                this.ItemsField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="CustomListDataContractOfTagCreateqORuuo0H", Namespace="http://schemas.datacontract.org/2004/07/Fenlalio.CommonLibrary.SOA")]
+    public class CustomListDataContractOfTagCreateqORuuo0H : object, System.Runtime.Serialization.IExtensibleDataObject {
+        
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        
+        private bool HasMoreEntitiesField;
+        
+        private TagCreate[] ItemsField;
+        
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public bool HasMoreEntities {
+            get {
+                return this.HasMoreEntitiesField;
+            }
+            set {
+                this.HasMoreEntitiesField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public TagCreate[] Items {
+            get {
+                return this.ItemsField;
+            }
+            set {
+                this.ItemsField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="CustomListDataContractOfGetEvaluationByBuyerCompanyCodeAndTypeQueryResultSetab1NuUnL", Namespace="http://schemas.datacontract.org/2004/07/Fenlalio.CommonLibrary.SOA")]
+    public class CustomListDataContractOfGetEvaluationByBuyerCompanyCodeAndTypeQueryResultSetab1NuUnL : object, System.Runtime.Serialization.IExtensibleDataObject {
+        
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        
+        private bool HasMoreEntitiesField;
+        
+        private GetEvaluationByBuyerCompanyCodeAndTypeQueryResultSet[] ItemsField;
+        
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public bool HasMoreEntities {
+            get {
+                return this.HasMoreEntitiesField;
+            }
+            set {
+                this.HasMoreEntitiesField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public GetEvaluationByBuyerCompanyCodeAndTypeQueryResultSet[] Items {
+            get {
+                return this.ItemsField;
+            }
+            set {
+                this.ItemsField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="IntegrationTestResultDataContractCollection", Namespace="http://schemas.datacontract.org/2004/07/Fenlalio.CommonLibrary.SOA", ItemName="IntegrationTestResultDataContract")]
+    public class IntegrationTestResultDataContractCollection : System.Collections.Generic.List<string> {
+    }
 }
 
 namespace AlneDex.Services.Marketplace.Contracts.Vortalconnect {
@@ -476,6 +787,73 @@ namespace AlneDex.Services.Marketplace.Contracts.Vortalconnect {
         
         public LogOperationInputResponseMessage(string InputLogId) {
             this.InputLogId = InputLogId;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="PingResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
+    public partial class PingResponse {
+        
+        public PingResponse() {
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="PingWithErrorRequest", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
+    public partial class PingWithErrorRequest {
+        
+        public PingWithErrorRequest() {
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="PingWithErrorResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
+    public partial class PingWithErrorResponse {
+        
+        public PingWithErrorResponse() {
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="IntegrationTestRequest", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
+    public partial class IntegrationTestRequest {
+        
+        public IntegrationTestRequest() {
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetAttachmentsByReplyAnalysisResponseMessage", WrapperNamespace="http://www.alnedex.pt/marketplace/Vortalconnect", IsWrapped=true)]
+    public partial class GetAttachmentsByReplyAnalysisResponseMessage {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.alnedex.pt/marketplace/Vortalconnect", Order=0)]
+        public AlneDex.Services.Marketplace.Contracts.Vortalconnect.CustomListDataContractOfDocumentqORuuo0H Attachments;
+        
+        public GetAttachmentsByReplyAnalysisResponseMessage() {
+        }
+        
+        public GetAttachmentsByReplyAnalysisResponseMessage(AlneDex.Services.Marketplace.Contracts.Vortalconnect.CustomListDataContractOfDocumentqORuuo0H Attachments) {
+            this.Attachments = Attachments;
         }
     }
 }
