@@ -1,4 +1,6 @@
 using System;
+using System.Configuration;
+using System.IO;
 using System.ServiceModel;
 using System.ServiceModel.Description;
 using System.Threading;
@@ -7,12 +9,16 @@ namespace FileTransferService
 {
     /// <summary>
     /// Hosts the Upload and Download services on the endpoints of App.config until the process is
-    /// stopped.
+    /// stopped. The bucket and repository folders that the archive client writes into are created
+    /// first; the upload creates its own folders.
     /// </summary>
     public class Program
     {
         public static ServiceHost[] Open()
         {
+            Directory.CreateDirectory(ConfigurationManager.AppSettings["MagicBucket"]);
+            Directory.CreateDirectory(ConfigurationManager.AppSettings["Repository"]);
+
             ServiceHost[] hosts = { new ServiceHost(typeof(Upload)), new ServiceHost(typeof(Download)) };
 
             foreach (ServiceHost host in hosts)
@@ -20,7 +26,7 @@ namespace FileTransferService
                 host.Open();
                 foreach (ServiceEndpoint endpoint in host.Description.Endpoints)
                 {
-                    Console.WriteLine("{0} listening on {1}", host.Description.Name, endpoint.Address);
+                    Console.WriteLine("{0} listening on {1}", endpoint.Contract.Name, endpoint.Address);
                 }
             }
 
