@@ -57,7 +57,7 @@ namespace FileTransferService
 
         public UploadKey GetUploadKey(UploadInfo UploadInfo)
         {
-            return PETLoggingsHelper.ExecuteAndLogOperation<UploadKey>(UploadInfo.guidInterfaceId, "GetFileDownloadList", string.Format("{0}_{1}_{2}", UploadInfo.strFilename,
+            return PETLoggingsHelper.ExecuteAndLogOperation<UploadKey>(UploadInfo.guidInterfaceId, "GetUploadKey", string.Format("{0}_{1}_{2}", UploadInfo.strFilename,
                                                                        UploadInfo.ObjectType, UploadInfo.strObjectReference), PETLoggingsHelper.SerializeAndGetString(UploadInfo), (client, info) =>
             {
                 FileTransferInfo FileUploadInfo = new FileTransferInfo();
@@ -302,7 +302,7 @@ namespace FileTransferService
                         // Each call appends one chunk to the end of the file, so chunks must
                         // arrive in order and one at a time; FileShare.None makes a second
                         // concurrent writer fail rather than interleave bytes.
-                        objFileOutput = new System.IO.FileStream(FileUploadInfo.strTempPath, System.IO.FileMode.Append, System.IO.FileAccess.Write, System.IO.FileShare.None);
+                        objFileOutput = new System.IO.FileStream(FileUploadInfo.strPhysicalPath, System.IO.FileMode.Append, System.IO.FileAccess.Write, System.IO.FileShare.None);
                         try
                         {
                             objFileOutput.Write(binFileContent, 0, binFileContent.Length);
@@ -393,7 +393,8 @@ namespace FileTransferService
 
                             // The main file is moved first; the "_original", "_ivEnc" and
                             // "_keyEnc" side files are moved only if they exist.
-                            TransferUploadedFile(FileUploadInfo.strTempPath, FileUploadInfo.strPhysicalPath);
+                            if (FileUploadInfo.strTempPath != null)
+                                TransferUploadedFile(FileUploadInfo.strTempPath, FileUploadInfo.strPhysicalPath);
 
 
                     #region new
