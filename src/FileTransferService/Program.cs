@@ -14,14 +14,12 @@ namespace FileTransferService
     /// </summary>
     public class Program
     {
-        public static ServiceHost[] Open()
+        static void Main()
         {
             Directory.CreateDirectory(ConfigurationManager.AppSettings["MagicBucket"]);
             Directory.CreateDirectory(ConfigurationManager.AppSettings["Repository"]);
 
-            ServiceHost[] hosts = { new ServiceHost(typeof(Upload)), new ServiceHost(typeof(Download)) };
-
-            foreach (ServiceHost host in hosts)
+            foreach (ServiceHost host in new[] { new ServiceHost(typeof(Upload)), new ServiceHost(typeof(Download)) })
             {
                 host.Open();
                 foreach (ServiceEndpoint endpoint in host.Description.Endpoints)
@@ -30,12 +28,6 @@ namespace FileTransferService
                 }
             }
 
-            return hosts;
-        }
-
-        static void Main()
-        {
-            Open();
             Thread.Sleep(Timeout.Infinite);
         }
     }

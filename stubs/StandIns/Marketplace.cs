@@ -15,7 +15,7 @@ namespace StandIns
     [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single)]
     public class Marketplace : IVortalconnectService
     {
-        public const string LogPath = "stand-ins/marketplace.log";
+        private const string LogPath = "stand-ins/marketplace.log";
 
         private readonly XElement data = XElement.Load(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data.xml"));
 

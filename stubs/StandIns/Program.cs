@@ -11,9 +11,9 @@ namespace StandIns
 {
     public class Program
     {
-        public const string BaseAddress = "http://localhost:8081/";
+        private const string BaseAddress = "http://localhost:8081/";
 
-        public static ServiceHost[] Open()
+        static void Main()
         {
             BasicHttpBinding binding = new BasicHttpBinding { MaxReceivedMessageSize = 16777216 };
             binding.ReaderQuotas.MaxStringContentLength = 16777216;
@@ -28,8 +28,7 @@ namespace StandIns
             ServiceHost oldPlatformDownload = new ServiceHost(oldPlatform);
             oldPlatformDownload.AddServiceEndpoint(typeof(IDownload), binding, BaseAddress + "OldPlatform/Download");
 
-            ServiceHost[] hosts = { marketplace, archive, oldPlatformUpload, oldPlatformDownload };
-            foreach (ServiceHost host in hosts)
+            foreach (ServiceHost host in new[] { marketplace, archive, oldPlatformUpload, oldPlatformDownload })
             {
                 host.Open();
                 foreach (ServiceEndpoint endpoint in host.Description.Endpoints)
@@ -37,12 +36,7 @@ namespace StandIns
                     Console.WriteLine("{0} stand-in listening on {1}", endpoint.Contract.Name, endpoint.Address);
                 }
             }
-            return hosts;
-        }
 
-        static void Main()
-        {
-            Open();
             Thread.Sleep(Timeout.Infinite);
         }
     }
