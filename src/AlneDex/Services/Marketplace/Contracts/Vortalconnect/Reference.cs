@@ -158,73 +158,15 @@ namespace AlneDex.Services.Marketplace.Contracts.Vortalconnect {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="CustomListDataContractOflong", Namespace="http://schemas.datacontract.org/2004/07/Fenlalio.CommonLibrary.SOA")]
-    public class CustomListDataContractOflong : object, System.Runtime.Serialization.IExtensibleDataObject {
-        
-        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
-        
-        private bool HasMoreEntitiesField;
-        
-        private long[] ItemsField;
-        
-        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
-            get {
-                return this.extensionDataField;
-            }
-            set {
-                this.extensionDataField = value;
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public bool HasMoreEntities {
-            get {
-                return this.HasMoreEntitiesField;
-            }
-            set {
-                this.HasMoreEntitiesField = value;
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public long[] Items {
-            get {
-                return this.ItemsField;
-            }
-            set {
-                this.ItemsField = value;
-            }
-        }
+    public class CustomListDataContractOflong : object {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="CustomListDataContractOfOwnerCreatejLLwkENh", Namespace="http://schemas.datacontract.org/2004/07/Fenlalio.CommonLibrary.SOA")]
-    public class CustomListDataContractOfOwnerCreatejLLwkENh : object, System.Runtime.Serialization.IExtensibleDataObject {
-        
-        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
-        
-        private bool HasMoreEntitiesField;
+    public class CustomListDataContractOfOwnerCreatejLLwkENh : object {
         
         private OwnerCreate[] ItemsField;
-        
-        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
-            get {
-                return this.extensionDataField;
-            }
-            set {
-                this.extensionDataField = value;
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public bool HasMoreEntities {
-            get {
-                return this.HasMoreEntitiesField;
-            }
-            set {
-                this.HasMoreEntitiesField = value;
-            }
-        }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public OwnerCreate[] Items {
@@ -240,165 +182,25 @@ namespace AlneDex.Services.Marketplace.Contracts.Vortalconnect {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="CustomListDataContractOfSignatureCreateqORuuo0H", Namespace="http://schemas.datacontract.org/2004/07/Fenlalio.CommonLibrary.SOA")]
-    public class CustomListDataContractOfSignatureCreateqORuuo0H : object, System.Runtime.Serialization.IExtensibleDataObject {
-        
-        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
-        
-        private bool HasMoreEntitiesField;
-        
-        private SignatureCreate[] ItemsField;
-        
-        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
-            get {
-                return this.extensionDataField;
-            }
-            set {
-                this.extensionDataField = value;
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public bool HasMoreEntities {
-            get {
-                return this.HasMoreEntitiesField;
-            }
-            set {
-                this.HasMoreEntitiesField = value;
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public SignatureCreate[] Items {
-            get {
-                return this.ItemsField;
-            }
-            set {
-                this.ItemsField = value;
-            }
-        }
+    public class CustomListDataContractOfSignatureCreateqORuuo0H : object {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="CustomListDataContractOfSignatureUpdateqORuuo0H", Namespace="http://schemas.datacontract.org/2004/07/Fenlalio.CommonLibrary.SOA")]
-    public class CustomListDataContractOfSignatureUpdateqORuuo0H : object, System.Runtime.Serialization.IExtensibleDataObject {
-        
-        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
-        
-        private bool HasMoreEntitiesField;
-        
-        private SignatureUpdate[] ItemsField;
-        
-        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
-            get {
-                return this.extensionDataField;
-            }
-            set {
-                this.extensionDataField = value;
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public bool HasMoreEntities {
-            get {
-                return this.HasMoreEntitiesField;
-            }
-            set {
-                this.HasMoreEntitiesField = value;
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public SignatureUpdate[] Items {
-            get {
-                return this.ItemsField;
-            }
-            set {
-                this.ItemsField = value;
-            }
-        }
+    public class CustomListDataContractOfSignatureUpdateqORuuo0H : object {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="CustomListDataContractOfTagCreateqORuuo0H", Namespace="http://schemas.datacontract.org/2004/07/Fenlalio.CommonLibrary.SOA")]
-    public class CustomListDataContractOfTagCreateqORuuo0H : object, System.Runtime.Serialization.IExtensibleDataObject {
-        
-        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
-        
-        private bool HasMoreEntitiesField;
-        
-        private TagCreate[] ItemsField;
-        
-        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
-            get {
-                return this.extensionDataField;
-            }
-            set {
-                this.extensionDataField = value;
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public bool HasMoreEntities {
-            get {
-                return this.HasMoreEntitiesField;
-            }
-            set {
-                this.HasMoreEntitiesField = value;
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public TagCreate[] Items {
-            get {
-                return this.ItemsField;
-            }
-            set {
-                this.ItemsField = value;
-            }
-        }
+    public class CustomListDataContractOfTagCreateqORuuo0H : object {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="CustomListDataContractOfGetEvaluationByBuyerCompanyCodeAndTypeQueryResultSetab1NuUnL", Namespace="http://schemas.datacontract.org/2004/07/Fenlalio.CommonLibrary.SOA")]
-    public class CustomListDataContractOfGetEvaluationByBuyerCompanyCodeAndTypeQueryResultSetab1NuUnL : object, System.Runtime.Serialization.IExtensibleDataObject {
-        
-        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
-        
-        private bool HasMoreEntitiesField;
-        
-        private GetEvaluationByBuyerCompanyCodeAndTypeQueryResultSet[] ItemsField;
-        
-        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
-            get {
-                return this.extensionDataField;
-            }
-            set {
-                this.extensionDataField = value;
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public bool HasMoreEntities {
-            get {
-                return this.HasMoreEntitiesField;
-            }
-            set {
-                this.HasMoreEntitiesField = value;
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public GetEvaluationByBuyerCompanyCodeAndTypeQueryResultSet[] Items {
-            get {
-                return this.ItemsField;
-            }
-            set {
-                this.ItemsField = value;
-            }
-        }
+    public class CustomListDataContractOfGetEvaluationByBuyerCompanyCodeAndTypeQueryResultSetab1NuUnL : object {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
