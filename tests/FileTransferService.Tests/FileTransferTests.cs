@@ -47,25 +47,15 @@ namespace FileTransferService.Tests
             return content;
         }
 
-        private Guid GetUploadKey(string authorizationId, string reference, string fileName, string userId, long size = 0, ObjectTypes objectType = ObjectTypes.RequestForQuote)
-        {
-            return GetUploadKey(upload, authorizationId, reference, fileName, userId, size, objectType);
-        }
-
-        private static Guid GetUploadKey(IUpload upload, string authorizationId, string reference, string fileName, string userId, long size, ObjectTypes objectType)
+        private static Guid GetUploadKey(IUpload upload, string authorizationId, string reference, string fileName, string userId, long size = 0, ObjectTypes objectType = ObjectTypes.RequestForQuote)
         {
             return upload.GetUploadKey(new UploadInfo { guidInterfaceId = new Guid(authorizationId), strObjectReference = reference, ObjectType = objectType, strFilename = fileName, strTitle = fileName, lngSize = size, guidUser = new Guid(userId) }).key;
-        }
-
-        private void Upload(string authorizationId, string reference, string fileName, byte[] content, string userId = User01, ObjectTypes objectType = ObjectTypes.RequestForQuote)
-        {
-            Upload(upload, authorizationId, reference, fileName, content, userId, objectType);
         }
 
         /// <summary>
         /// Uploads the content in chunks of 40000 bytes and finishes the upload.
         /// </summary>
-        private static void Upload(IUpload upload, string authorizationId, string reference, string fileName, byte[] content, string userId, ObjectTypes objectType)
+        private static void Upload(IUpload upload, string authorizationId, string reference, string fileName, byte[] content, string userId = User01, ObjectTypes objectType = ObjectTypes.RequestForQuote)
         {
             Guid key = GetUploadKey(upload, authorizationId, reference, fileName, userId, content.Length, objectType);
             for (int offset = 0; offset < content.Length; offset += 40000)
@@ -118,7 +108,7 @@ namespace FileTransferService.Tests
         {
             byte[] content = Content(100000);
             string name = Guid.NewGuid() + ".bin";
-            Upload(Client<IUpload>(port, "Upload"), AlneDexId, "PR-001", name, content, User01, ObjectTypes.RequestForQuote);
+            Upload(Client<IUpload>(port, "Upload"), AlneDexId, "PR-001", name, content);
 
             string repositoryFile = Directory.GetFiles(ConfigurationManager.AppSettings["FileRepositoryBasePath"], "*" + name, SearchOption.AllDirectories).Single();
             Assert.Equal(content, System.IO.File.ReadAllBytes(repositoryFile));
@@ -132,7 +122,7 @@ namespace FileTransferService.Tests
         public void ListsTheFilesOfAQuoteAndOfAPurchaseOrder()
         {
             string name = Guid.NewGuid() + ".report.pdf";
-            Upload(AlneDexId, "PR-001", name, Content(10), NoUser);
+            Upload(upload, AlneDexId, "PR-001", name, Content(10), NoUser);
 
             foreach (ObjectTypes objectType in new[] { ObjectTypes.Quote, ObjectTypes.PurchaseOrder })
             {
@@ -148,7 +138,7 @@ namespace FileTransferService.Tests
         {
             byte[] content = Content(2 * bufferSize + 10);
             string name = Guid.NewGuid() + ".bin";
-            Upload(AlneDexId, "PR-001", name, content);
+            Upload(upload, AlneDexId, "PR-001", name, content);
 
             List<byte[]> chunks = DownloadChunks(AlneDexId, ObjectTypes.Quote, "Q-001", Listed(AlneDexId, ObjectTypes.Quote, "Q-001", name).Id);
 
@@ -161,7 +151,7 @@ namespace FileTransferService.Tests
         {
             byte[] content = Content(5000);
             string name = Guid.NewGuid() + ".bin";
-            Upload(AlneDexId, "PR-001", name, content);
+            Upload(upload, AlneDexId, "PR-001", name, content);
             string localCopy = ConfigurationManager.AppSettings["Repository"] + ClientArchive.ComputeFileId(name, content);
             System.IO.File.Delete(localCopy);
 
@@ -175,7 +165,7 @@ namespace FileTransferService.Tests
             byte[] content = Content(90000);
             string name = Guid.NewGuid() + ".bin";
             string reference = "OLD-" + name;
-            Upload(OldPlatformId, reference, name, content, NoUser, ObjectTypes.Quote);
+            Upload(upload, OldPlatformId, reference, name, content, NoUser, ObjectTypes.Quote);
 
             Assert.Equal(content.Length, Listed(OldPlatformId, ObjectTypes.Quote, reference, name).Size);
             Assert.Equal(content, Download(OldPlatformId, ObjectTypes.Quote, reference, name));
@@ -186,7 +176,7 @@ namespace FileTransferService.Tests
         {
             string name = Guid.NewGuid() + ".bin";
             string reference = "OLD-" + name;
-            Upload(OldPlatformId, reference, name, Content(20), NoUser, ObjectTypes.Quote);
+            Upload(upload, OldPlatformId, reference, name, Content(20), NoUser, ObjectTypes.Quote);
 
             Assert.Equal(20, Listed(BothPlatformId, ObjectTypes.Quote, reference, name).Size);
             Assert.Equal("The specified object does not exist", Fault(() => download.GetInterfaceFileDownloadKey(1, new Guid(BothPlatformId), ObjectTypes.Quote, reference)));
@@ -196,7 +186,7 @@ namespace FileTransferService.Tests
         public void EachOperationIsLoggedUnderItsName()
         {
             string name = Guid.NewGuid() + ".bin";
-            Upload(AlneDexId, "PR-001", name, Content(30));
+            Upload(upload, AlneDexId, "PR-001", name, Content(30));
             long fileId = Listed(AlneDexId, ObjectTypes.Quote, "Q-001", name).Id;
             DownloadChunks(AlneDexId, ObjectTypes.Quote, "Q-001", fileId);
 
@@ -226,7 +216,7 @@ namespace FileTransferService.Tests
         [InlineData(UnknownId, "PR-001", "a.txt", User01, "Technical Error: Unexpected Error")]
         public void GetUploadKeyRejects(string authorizationId, string reference, string fileName, string userId, string message)
         {
-            Assert.Equal(message, Fault(() => GetUploadKey(authorizationId, reference, fileName, userId)));
+            Assert.Equal(message, Fault(() => GetUploadKey(upload, authorizationId, reference, fileName, userId)));
         }
 
         [Fact]
@@ -251,7 +241,7 @@ namespace FileTransferService.Tests
         [Fact]
         public void DownloadKeyOfAFileThatIsNotAnAttachmentIsRejected()
         {
-            Upload(AlneDexId, "PR-001", Guid.NewGuid() + ".bin", Content(10));
+            Upload(upload, AlneDexId, "PR-001", Guid.NewGuid() + ".bin", Content(10));
 
             Assert.Equal("The specified file does not exist", Fault(() => download.GetInterfaceFileDownloadKey(long.MaxValue, new Guid(AlneDexId), ObjectTypes.Quote, "Q-001")));
         }
