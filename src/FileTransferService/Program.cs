@@ -19,7 +19,16 @@ namespace FileTransferService
             Directory.CreateDirectory(ConfigurationManager.AppSettings["MagicBucket"]);
             Directory.CreateDirectory(ConfigurationManager.AppSettings["Repository"]);
 
-            foreach (ServiceHost host in new[] { new ServiceHost(typeof(Upload)), new ServiceHost(typeof(Download)) })
+            Serve(new ServiceHost(typeof(Upload)), new ServiceHost(typeof(Download)));
+        }
+
+        /// <summary>
+        /// Opens the hosts, names each endpoint on the console, and serves until the process is
+        /// stopped.
+        /// </summary>
+        public static void Serve(params ServiceHost[] hosts)
+        {
+            foreach (ServiceHost host in hosts)
             {
                 host.Open();
                 foreach (ServiceEndpoint endpoint in host.Description.Endpoints)

@@ -1,9 +1,6 @@
 // Starts the stand-ins for the servers the file transfer back end talks to, on localhost:8081: the
 // marketplace (Marketplace.cs), the archive (Archive.cs) and the old platform (OldPlatform.cs).
-using System;
 using System.ServiceModel;
-using System.ServiceModel.Description;
-using System.Threading;
 using AlneDex.Services.Marketplace.Contracts.Vortalconnect;
 using FileTransferService;
 
@@ -28,16 +25,7 @@ namespace StandIns
             ServiceHost oldPlatformDownload = new ServiceHost(oldPlatform);
             oldPlatformDownload.AddServiceEndpoint(typeof(IDownload), binding, BaseAddress + "OldPlatform/Download");
 
-            foreach (ServiceHost host in new[] { marketplace, archive, oldPlatformUpload, oldPlatformDownload })
-            {
-                host.Open();
-                foreach (ServiceEndpoint endpoint in host.Description.Endpoints)
-                {
-                    Console.WriteLine("{0} stand-in listening on {1}", endpoint.Contract.Name, endpoint.Address);
-                }
-            }
-
-            Thread.Sleep(Timeout.Infinite);
+            FileTransferService.Program.Serve(marketplace, archive, oldPlatformUpload, oldPlatformDownload);
         }
     }
 }
