@@ -20,7 +20,9 @@ public class PETLoggingsHelper
 
   /// <summary>
   /// Logs the input, runs the operation on the same client, then logs either the result or the
-  /// exception message; the exception is rethrown unchanged after logging.
+  /// exception message; the exception is rethrown unchanged after logging. A client faulted by
+  /// the operation is aborted instead, without logging, so that neither the logging call nor
+  /// the dispose replaces the exception.
   /// </summary>
   public static T ExecuteAndLogOperation<T>(Guid authorizationId, String operationName, string bodid, string inputMessageContent, Func<VortalconnectServiceClient, RequestMessageInfo, T> operationToExecute)
   {
@@ -42,7 +44,10 @@ public class PETLoggingsHelper
       }
       catch (Exception ex)
       {
-        fenlalioClient.LogOperationOutput(authorizationId, bodid, info, messageId, ex.Message, operationName);
+        if (fenlalioClient.State == System.ServiceModel.CommunicationState.Faulted)
+          fenlalioClient.Abort();
+        else
+          fenlalioClient.LogOperationOutput(authorizationId, bodid, info, messageId, ex.Message, operationName);
         throw;
       }
       
@@ -56,7 +61,7 @@ public class PETLoggingsHelper
 
 
   /// <summary>
-  /// The XML text is decoded with the system default encoding, not the serializer's own encoding.
+  /// The XML text is decoded as UTF-8, the encoding the serializer writes.
   /// </summary>
   public static string SerializeAndGetString<T>(T ret)
   {
@@ -67,7 +72,7 @@ public class PETLoggingsHelper
     {
       ser.WriteObject(ms, ret);
       ms.Position = 0;
-      str = System.Text.Encoding.Default.GetString(ms.ToArray());
+      str = System.Text.Encoding.UTF8.GetString(ms.ToArray());
     }
 
     return str;

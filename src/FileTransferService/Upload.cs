@@ -235,10 +235,9 @@ namespace FileTransferService
 
             DateTime dtmNow = System.DateTime.Now;
 
-            // The seed comes only from the current millisecond, so two calls in the same
-            // millisecond produce the same folder chain; the file name at the end is what
-            // separates the files.
-            rndFilePath = new Random(dtmNow.Millisecond);
+            // The seed comes from a new GUID, not the clock, so two uploads of the same file name
+            // do not get the same folder chain.
+            rndFilePath = new Random(Guid.NewGuid().GetHashCode());
 
             strRandomFilePath = "";
             for (intTemp = 0; intTemp < 2; intTemp++)
@@ -285,8 +284,8 @@ namespace FileTransferService
                 // because only the new-platform branch of GetUploadKey fills it in.
                 if (FileUploadInfo.procedureRequestUniqueIdentifier == null)
                 {
-                        // When legacy uploads are disabled, a legacy entry falls through without
-                        // writing anything and the method still returns true.
+                        // When legacy uploads are disabled, a legacy entry writes nothing and the
+                        // method returns false.
                         if (enableUploadOldPlataform)
                         {
                             Fenlalio.LegacyUpload.UploadEndPoint1 endpoint = new Fenlalio.LegacyUpload.UploadEndPoint1();
@@ -294,6 +293,8 @@ namespace FileTransferService
 
                             return bolValid;
                         }
+
+                        return false;
                 }
                 else
                 {
@@ -468,12 +469,13 @@ namespace FileTransferService
 
                             doc.HadOpeningProblems = false;
 
-                            VortalconnectServiceClient vortalconnectServiceClient = new VortalconnectServiceClient();
-
-                            // The document is registered with the marketplace only after the
-                            // archive call returns, so a failure there leaves the file stored but
-                            // not attached.
-                            vortalconnectServiceClient.UpdateProcedureRequestAttachment(doc, requestInfo, FileUploadInfo.procedureRequestUniqueIdentifier);
+                            using (VortalconnectServiceClient vortalconnectServiceClient = new VortalconnectServiceClient())
+                            {
+                                // The document is registered with the marketplace only after the
+                                // archive call returns, so a failure there leaves the file stored
+                                // but not attached.
+                                vortalconnectServiceClient.UpdateProcedureRequestAttachment(doc, requestInfo, FileUploadInfo.procedureRequestUniqueIdentifier);
+                            }
 
                     #endregion
                         }
@@ -517,9 +519,11 @@ namespace FileTransferService
             // Path.GetExtension returns an empty string for names without an extension, and
             // opening that key gives no content type, so the default is used.
             string ext = Path.GetExtension(fileName).ToLower();
-            Win32.RegistryKey regKey = Win32.Registry.ClassesRoot.OpenSubKey(ext);
-            if (regKey != null && regKey.GetValue("Content Type") != null)
-                mimeType = regKey.GetValue("Content Type").ToString();
+            using (Win32.RegistryKey regKey = Win32.Registry.ClassesRoot.OpenSubKey(ext))
+            {
+                if (regKey != null && regKey.GetValue("Content Type") != null)
+                    mimeType = regKey.GetValue("Content Type").ToString();
+            }
             return mimeType;
         }
 
@@ -601,11 +605,8 @@ namespace FileTransferService
             byte[] retVal = md5.ComputeHash(file);
             file.Close();
 
-            System.Text.ASCIIEncoding encoding = new System.Text.ASCIIEncoding();
-
-            // The raw hash bytes are turned into ASCII text, not hex, so the result is not a
-            // readable hex digest.
-            return encoding.GetString(retVal);
+            // The hash bytes are returned as a lowercase hex digest.
+            return BitConverter.ToString(retVal).Replace("-", "").ToLower();
         }
 
         /// <summary>

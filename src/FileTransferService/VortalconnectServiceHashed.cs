@@ -24,8 +24,10 @@ namespace FileTransferService {
     [System.Runtime.Serialization.DataContractAttribute(Namespace="http://fenlalio.biz/FileTransfer")]
     public class FileParameters_Error {
         
+        [System.Runtime.Serialization.DataMemberAttribute()]
         public int ErrorCode;
         
+        [System.Runtime.Serialization.DataMemberAttribute()]
         public string ErrorMsg;
     }
     
@@ -123,8 +125,10 @@ namespace FileTransferService {
     [System.Runtime.Serialization.DataContractAttribute(Namespace="http://fenlalio.biz/FileTransfer")]
     public class Output_Error {
         
+        [System.Runtime.Serialization.DataMemberAttribute()]
         public int ErrorCode;
         
+        [System.Runtime.Serialization.DataMemberAttribute()]
         public string ErrorMsg;
     }
     

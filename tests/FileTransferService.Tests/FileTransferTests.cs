@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Configuration;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.ServiceModel;
 using System.Text;
 using AlneDex.Archive.Client;
@@ -118,6 +119,20 @@ namespace FileTransferService.Tests
             Assert.Equal(content.Length, Listed(AlneDexId, ObjectTypes.Quote, "Q-001", name).Size);
         }
 
+        /// <summary>
+        /// Far more paths than there are milliseconds in a second, most made within one
+        /// millisecond of another.
+        /// </summary>
+        [Fact]
+        public void UploadsOfOneFileNameGetPathsOfTheirOwn()
+        {
+            MethodInfo createRandomFilePath = typeof(Upload).GetMethod("CreateRandomFilePath", BindingFlags.NonPublic | BindingFlags.Instance);
+            Upload service = new Upload();
+            List<object> paths = Enumerable.Range(0, 1001).Select(i => createRandomFilePath.Invoke(service, new object[] { "report.pdf", "data/paths" })).ToList();
+
+            Assert.Equal(paths.Count, paths.Distinct().Count());
+        }
+
         [Fact]
         public void ListsTheFilesOfAQuoteAndOfAPurchaseOrder()
         {
@@ -169,6 +184,15 @@ namespace FileTransferService.Tests
 
             Assert.Equal(content.Length, Listed(OldPlatformId, ObjectTypes.Quote, reference, name).Size);
             Assert.Equal(content, Download(OldPlatformId, ObjectTypes.Quote, reference, name));
+        }
+
+        [Fact]
+        public void OldPlatformChunkIsRefusedWhenOldPlatformUploadsAreDisabled()
+        {
+            string name = Guid.NewGuid() + ".bin";
+            Guid key = GetUploadKey(Client<IUpload>(8082, "Upload"), OldPlatformId, "OLD-" + name, name, NoUser, 4, ObjectTypes.Quote);
+
+            Assert.False(Client<IUpload>(8082, "Upload").UploadFileContent(key, "aGk="));
         }
 
         [Fact]

@@ -9,8 +9,9 @@ namespace FileTransferService.Tests
     /// <summary>
     /// Starts the stand-ins and the service as the README does, in this project's output folder,
     /// once for all tests, plus a second service whose uploads write straight to the repository
-    /// (UseTempFolder "never"), on port 8082. They run as programs of their own, each with its own
-    /// configuration.
+    /// (UseTempFolder "never") and that does not forward uploads to the old platform
+    /// (EnableUploadOldPlataform "false"), on port 8082. They run as programs of their own, each
+    /// with its own configuration.
     /// </summary>
     public class Services : IDisposable
     {
@@ -27,7 +28,7 @@ namespace FileTransferService.Tests
                 }
             }
             File.Copy("FileTransferService.exe", "DirectUpload.exe", true);
-            File.WriteAllText("DirectUpload.exe.config", File.ReadAllText("FileTransferService.exe.config").Replace("\"UseTempFolder\" value=\"always\"", "\"UseTempFolder\" value=\"never\"").Replace("localhost:8080", "localhost:8082"));
+            File.WriteAllText("DirectUpload.exe.config", File.ReadAllText("FileTransferService.exe.config").Replace("\"UseTempFolder\" value=\"always\"", "\"UseTempFolder\" value=\"never\"").Replace("\"EnableUploadOldPlataform\" value=\"true\"", "\"EnableUploadOldPlataform\" value=\"false\"").Replace("localhost:8080", "localhost:8082"));
 
             Start("StandIns.exe", 4);
             Start("FileTransferService.exe", 2);
