@@ -233,8 +233,6 @@ namespace FileTransferService
                 throw new FileTransferException("The specified file name is invalid");
             }
 
-            DateTime dtmNow = System.DateTime.Now;
-
             // The seed comes from a new GUID, not the clock, so two uploads of the same file name
             // do not get the same folder chain.
             rndFilePath = new Random(Guid.NewGuid().GetHashCode());

@@ -189,10 +189,11 @@ namespace FileTransferService.Tests
         [Fact]
         public void OldPlatformChunkIsRefusedWhenOldPlatformUploadsAreDisabled()
         {
+            IUpload directUpload = Client<IUpload>(8082, "Upload");
             string name = Guid.NewGuid() + ".bin";
-            Guid key = GetUploadKey(Client<IUpload>(8082, "Upload"), OldPlatformId, "OLD-" + name, name, NoUser, 4, ObjectTypes.Quote);
+            Guid key = GetUploadKey(directUpload, OldPlatformId, "OLD-" + name, name, NoUser, 4, ObjectTypes.Quote);
 
-            Assert.False(Client<IUpload>(8082, "Upload").UploadFileContent(key, "aGk="));
+            Assert.False(directUpload.UploadFileContent(key, "aGk="));
         }
 
         [Fact]
