@@ -554,8 +554,7 @@ namespace FileTransferService
         private FileParameters GetFileDownloadListOldPlatform(string authorizationId, Fenlalio.LegacyDownload.ObjectTypes objectTypes, string strObjectReference)
         {
             DownloadEndPoint1 downloadOldPlatform = new DownloadEndPoint1();
-            FileParameters retFileParametersOldPlatformOld = convertFileParameters(downloadOldPlatform.GetFileDownloadList(authorizationId, objectTypes, true, strObjectReference));
-            return retFileParametersOldPlatformOld;
+            return convertFileParameters(downloadOldPlatform.GetFileDownloadList(authorizationId, objectTypes, true, strObjectReference));
         }
 
         #endregion

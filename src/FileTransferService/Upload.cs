@@ -101,7 +101,7 @@ namespace FileTransferService
                         guidForEvaluate = UploadInfo.guidInterfaceId;
                         // An all-zero user GUID means no user was given, so null is passed and the
                         // user checks below are skipped.
-                        string user = UploadInfo.guidUser.ToString() != "00000000-0000-0000-0000-000000000000" ? UploadInfo.guidUser.ToString() : null;
+                        string user = UploadInfo.guidUser.ToString() != Guid.Empty.ToString() ? UploadInfo.guidUser.ToString() : null;
                         bool res = false;
                         // The out values are checked one by one below, so each failure gives its
                         // own message; the boolean result is checked last and only covers the
@@ -116,13 +116,13 @@ namespace FileTransferService
 
                         }
 
-                        if (String.IsNullOrEmpty(FileUploadInfo.userCode) && !UploadInfo.guidUser.ToString().Equals("00000000-0000-0000-0000-000000000000"))
+                        if (String.IsNullOrEmpty(FileUploadInfo.userCode) && !UploadInfo.guidUser.ToString().Equals(Guid.Empty.ToString()))
                         {
                             throw new FileTransferException("The specified user does not exist.");
                         }
 
                         // The on-time flag is only enforced when a user was given.
-                        if (!bolProcedureRequestOnTime && !UploadInfo.guidUser.ToString().Equals("00000000-0000-0000-0000-000000000000"))
+                        if (!bolProcedureRequestOnTime && !UploadInfo.guidUser.ToString().Equals(Guid.Empty.ToString()))
                         {
                             throw new FileTransferException("The specified user does not belong to the specified entity.");
                         }
@@ -165,7 +165,7 @@ namespace FileTransferService
                             FileUploadInfo.strTempPath = CreateRandomFilePath(UploadInfo.strFilename, strTempFileRepositoryPath);
                             FileUploadInfo.strPhysicalPath = FileUploadInfo.strTempPath;
 
-                            FileUploadInfo.strVirtualPath = System.Environment.MachineName.ToString();
+                            FileUploadInfo.strVirtualPath = System.Environment.MachineName;
                         }
                         else
                         {
@@ -308,7 +308,7 @@ namespace FileTransferService
                         }
                         finally
                         {
-                            if (objFileOutput != null) ((IDisposable)objFileOutput).Dispose();
+                            if (objFileOutput != null) objFileOutput.Dispose();
                         }
                 }
                 }
